@@ -303,4 +303,10 @@ namespace Obsalin
         {
         }
     }
+    public class OlxShowroomAddress
+    {
+        public OlxShowroomAddress()
+        {
+        }
+    }
 }

@@ -1,0 +1,9 @@
+namespace Obsalin
+{
+    public class Log
+    {
+        public Log()
+        {
+        }
+    }
+}
