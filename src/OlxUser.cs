@@ -10,8 +10,7 @@ namespace Obsalin
         {
             get
             {
-                OlxUserData tmpRet = _data;
-                return tmpRet;
+                return _data;
             }
             set
             {
@@ -45,8 +44,7 @@ namespace Obsalin
         {
             get
             {
-                string tmpRet = _about;
-                return tmpRet;
+                return _about;
             }
             set
             {
@@ -58,8 +56,7 @@ namespace Obsalin
         {
             get
             {
-                bool tmpRet = _anonymous;
-                return tmpRet;
+                return _anonymous;
             }
             set
             {
@@ -71,8 +68,7 @@ namespace Obsalin
         {
             get
             {
-                bool tmpRet = _has_phone;
-                return tmpRet;
+                return _has_phone;
             }
             set
             {
@@ -84,8 +80,7 @@ namespace Obsalin
         {
             get
             {
-                int tmpRet = _id;
-                return tmpRet;
+                return _id;
             }
             set
             {
@@ -97,8 +92,7 @@ namespace Obsalin
         {
             get
             {
-                OlxUserImages[] tmpRet = _images;
-                return tmpRet;
+                return _images;
             }
             set
             {
@@ -110,8 +104,7 @@ namespace Obsalin
         {
             get
             {
-                bool tmpRet = _is_banned;
-                return tmpRet;
+                return _is_banned;
             }
             set
             {
@@ -123,8 +116,7 @@ namespace Obsalin
         {
             get
             {
-                bool tmpRet = _is_business;
-                return tmpRet;
+                return _is_business;
             }
             set
             {
@@ -136,8 +128,7 @@ namespace Obsalin
         {
             get
             {
-                bool tmpRet = _is_phone_visible;
-                return tmpRet;
+                return _is_phone_visible;
             }
             set
             {
@@ -149,8 +140,7 @@ namespace Obsalin
         {
             get
             {
-                string tmpRet = _lang;
-                return tmpRet;
+                return _lang;
             }
             set
             {
@@ -162,8 +152,7 @@ namespace Obsalin
         {
             get
             {
-                object tmpRet = _locations;
-                return tmpRet;
+                return _locations;
             }
             set
             {
@@ -175,8 +164,7 @@ namespace Obsalin
         {
             get
             {
-                string tmpRet = _name;
-                return tmpRet;
+                return _name;
             }
             set
             {
@@ -188,8 +176,7 @@ namespace Obsalin
         {
             get
             {
-                bool tmpRet = _name_provided;
-                return tmpRet;
+                return _name_provided;
             }
             set
             {
@@ -201,8 +188,7 @@ namespace Obsalin
         {
             get
             {
-                string tmpRet = _phone;
-                return tmpRet;
+                return _phone;
             }
             set
             {
@@ -214,8 +200,7 @@ namespace Obsalin
         {
             get
             {
-                OlxShowroomAddress tmpRet = _showroom_address;
-                return tmpRet;
+                return _showroom_address;
             }
             set
             {
@@ -227,8 +212,7 @@ namespace Obsalin
         {
             get
             {
-                string tmpRet = _verification_status;
-                return tmpRet;
+                return _verification_status;
             }
             set
             {
@@ -251,8 +235,7 @@ namespace Obsalin
         {
             get
             {
-                string tmpRet = _external_id;
-                return tmpRet;
+                return _external_id;
             }
             set
             {
@@ -264,8 +247,7 @@ namespace Obsalin
         {
             get
             {
-                int tmpRet = _height;
-                return tmpRet;
+                return _height;
             }
             set
             {
@@ -277,8 +259,7 @@ namespace Obsalin
         {
             get
             {
-                long tmpRet = _id;
-                return tmpRet;
+                return _id;
             }
             set
             {
@@ -290,8 +271,7 @@ namespace Obsalin
         {
             get
             {
-                string tmpRet = _url;
-                return tmpRet;
+                return _url;
             }
             set
             {
